@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Globalization;
 using LottoLibraryDL;
-using LottoLibraryUI.Dialogs;
 using LottoLibraryDL.Outils;
 
 namespace AnalisiSpeciale
