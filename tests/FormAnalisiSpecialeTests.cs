@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using AnalisiSpeciale;
 using LottoLibraryDL;
 using LottoLibraryUI.UserControls;
 using NUnit.Framework;
