@@ -186,8 +186,8 @@ namespace AnalisiSpeciale
             _statisticaMetodo = new StatisticaMetodo();
             _statisticaMetodo.idxStart = this.uC_SelezionaEstrazioneDal.IdxEstrazione;
             _statisticaMetodo.idxEnd = this.uC_SelezionaEstrazioneAl.IdxEstrazione;
-            _statisticaMetodo.posizioni = new System.Collections.Generic.List<int>();
-            _statisticaMetodo.ruote = new System.Collections.Generic.List<Ruota>();
+            _statisticaMetodo.posizioni = new List<int>();
+            _statisticaMetodo.ruote = new List<Ruota>();
             _statisticaMetodo.giorni = new List<int>();
             _statisticaMetodo.indiciMensili = new List<int>();
             _statisticaMetodo.mesi = new List<int>();
@@ -220,14 +220,14 @@ namespace AnalisiSpeciale
             for (int i = 0; i < this.checkedListBoxIndiceMensile.Items.Count; i++)
             {
                 if (this.checkedListBoxIndiceMensile.GetItemChecked(i))
-                    _statisticaMetodo.indiciMensili.Add(Convert.ToInt16(i + 1));
+                    _statisticaMetodo.indiciMensili.Add(i + 1);
             }
 
             //elenco mesi     
             for (int m = 0; m < this.checkedListBoxMesi.Items.Count; m++)
             {
                 if (this.checkedListBoxMesi.GetItemChecked(m))
-                    _statisticaMetodo.mesi.Add((m + 1)); //collezione lavora in base zero
+                    _statisticaMetodo.mesi.Add(m + 1); //collezione lavora in base zero
             }
 
             //numeri da verificare sui colpi effettuati dal metodo sulle ruote prescelte
@@ -267,10 +267,8 @@ namespace AnalisiSpeciale
                             //seleziona il mese
                             if (_statisticaMetodo.mesi.Contains(estrRuota.DataEstrazione.Month))       //filtro
                             {
-                                DayOfWeek dayOf = estrRuota.DataEstrazione.DayOfWeek;    //0 = domenica (collection 0-based)
-
-                                //seleziona il giorno della settimana
-                                if (_statisticaMetodo.giorni.Contains((Int16)estrRuota.DataEstrazione.DayOfWeek))             //filtro                 
+                                //seleziona il giorno della settimana (0 = domenica)
+                                if (_statisticaMetodo.giorni.Contains((int)estrRuota.DataEstrazione.DayOfWeek))             //filtro                 
                                 {
                                     //ok, giocabile
                                     _statisticaMetodo.casiGiocabili++;
