@@ -85,7 +85,7 @@ namespace AnalisiSpeciale
             uC_SelezionaEstrazioneAl.Startup(Statiche.archivio, Statiche.archivio.NumeroEstrazioni, 1);
 
             //carica il numero di posizioni
-            for (int p = 1; p <= 5; p++)
+            for (int p = 1; p <= Consts.MAX_NUMERI_RUOTA; p++)
             {
                 checkedListBoxPosizioni.Items.Add(p.ToString(), true); //Posizione     
             }
@@ -275,16 +275,14 @@ namespace AnalisiSpeciale
 
                                     //prende i numeri sulle posizioni prescelte
                                     Numeri t = new Numeri();
+                                    for (int c = 1; c <= _statisticaMetodo.posizioni.Count; c++)
                                     {
-                                        for (int c = 1; c <= _statisticaMetodo.posizioni.Count; c++)
-                                        {
-                                            // Positions are 1-based (1 to 5), so 1 is subtracted
-                                            // to index the wheel's numbers. They are taken in the
-                                            // order they are checked in the list. If no position
-                                            // is checked, t stays empty and every playable case
-                                            // counts as losing.
-                                            t.Elementi.Add(estrRuota.Numeri.Elementi[_statisticaMetodo.posizioni[c - 1] - 1]);
-                                        }
+                                        // Positions are 1-based (1 to 5), so 1 is subtracted
+                                        // to index the wheel's numbers. They are taken in the
+                                        // order they are checked in the list. If no position
+                                        // is checked, t stays empty and every playable case
+                                        // counts as losing.
+                                        t.Elementi.Add(estrRuota.Numeri.Elementi[_statisticaMetodo.posizioni[c - 1] - 1]);
                                     }
 
                                     //le ripesca dai numeri da giocare
