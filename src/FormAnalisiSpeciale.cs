@@ -274,20 +274,20 @@ namespace AnalisiSpeciale
                                     _statisticaMetodo.casiGiocabili++;
 
                                     //prende i numeri sulle posizioni prescelte
-                                    Numeri t = new Numeri();
+                                    Numeri numeriPosizioni = new Numeri();
                                     for (int c = 1; c <= _statisticaMetodo.posizioni.Count; c++)
                                     {
                                         // Positions are 1-based (1 to 5), so 1 is subtracted
                                         // to index the wheel's numbers. They are taken in the
                                         // order they are checked in the list. If no position
-                                        // is checked, t stays empty and every playable case
-                                        // counts as losing.
-                                        t.Elementi.Add(estrRuota.Numeri.Elementi[_statisticaMetodo.posizioni[c - 1] - 1]);
+                                        // is checked, numeriPosizioni stays empty and every
+                                        // playable case counts as losing.
+                                        numeriPosizioni.Elementi.Add(estrRuota.Numeri.Elementi[_statisticaMetodo.posizioni[c - 1] - 1]);
                                     }
 
                                     //le ripesca dai numeri da giocare
-                                    Numeri l = t.QualiContiene(_statisticaMetodo.numeriGiocati);
-                                    if (l.Elementi.Count > 0)           //esito, positivo ?
+                                    Numeri numeriCentrati = numeriPosizioni.QualiContiene(_statisticaMetodo.numeriGiocati);
+                                    if (numeriCentrati.Elementi.Count > 0)           //esito, positivo ?
                                     {
                                         // Every playable case ends up in exactly one of
                                         // casiVincenti or casiPerdenti, so casiGiocabili always
@@ -297,16 +297,16 @@ namespace AnalisiSpeciale
                                         //conserva l'uscita
                                         Sortita sor = new Sortita();
                                         sor.Data = estrRuota.DataEstrazione;
-                                        sor.Coperta = (l.Elementi.Count > 0);
+                                        sor.Coperta = (numeriCentrati.Elementi.Count > 0);
                                         sor.IdxRuota = estrRuota.Ruota.Indice;
                                         sor.Numeri.Elementi.AddRange(estrRuota.Numeri.Elementi);
                                         // Only the matched numbers go here; they drive both the
                                         // green highlight and the prize-level label below.
-                                        sor.NumeriBis.Elementi.AddRange(l.Elementi);
+                                        sor.NumeriBis.Elementi.AddRange(numeriCentrati.Elementi);
                                         _statisticaMetodo.usciteNumeriGiocate.Add(sor);
 
                                         //esito positivo
-                                        switch (l.Elementi.Count)
+                                        switch (numeriCentrati.Elementi.Count)
                                         {
                                             // Every sub-combination of the k matched numbers is
                                             // counted, that is C(k,1) ambate, C(k,2) ambi, C(k,3)
